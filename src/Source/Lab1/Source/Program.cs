@@ -16,31 +16,31 @@ namespace ConsoleApplication5
             int n = Console.Read();
             switch (n)
             {
-                case 49:
+                case '1':
                     {
                         Console.WriteLine("нажата 1");
                         Console.ReadLine();
                         break;
                     }
-                case 50:
+                case '2':
                     {
                         Console.WriteLine("нажата 2");
                         Console.ReadLine();
                         break;
                     }
-                case 51:
+                case '3':
                     {
                         Console.WriteLine("нажата 3");
                         Console.ReadLine();
                         break;
                     }
-                case 52:
+                case '4':
                     {
                         Console.WriteLine("нажата 4");
                         Console.ReadLine();
                         break;
                     }
-                case 53:
+                case '5':
                     {
                         Console.WriteLine("нажата 5");
                         Console.ReadLine();
